@@ -1,0 +1,21 @@
+using System.Diagnostics;
+
+namespace Obsalin;
+
+public class OlxUser
+{
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private OlxUserData userData;
+
+	public OlxUserData data
+	{
+		get
+		{
+			return userData;
+		}
+		set
+		{
+			userData = value;
+		}
+	}
+}
