@@ -20,8 +20,8 @@ internal static class Program
         var account = new Account { Code = args[0], Id = args[1], Name = args[2] };
         var menu = new Form();
         IPlugin2 plugin = new AppPlugin(account, menu);
-        Console.WriteLine(plugin.Name());
         menu.Text = plugin.Name();
+        Console.WriteLine(menu.Text);
 
         var buttons = new FlowLayoutPanel { Dock = DockStyle.Fill };
         AddButton(buttons, "Start", () => plugin.Start());
