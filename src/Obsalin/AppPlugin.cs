@@ -3,7 +3,6 @@
  * reset to that window.
  */
 using System.Threading.Tasks;
-using Module = Obsalin.Shared.Module;
 
 namespace Obsalin
 {

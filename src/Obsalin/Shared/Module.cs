@@ -1,6 +1,0 @@
-namespace Obsalin.Shared
-{
-    public static class Module
-    {
-    }
-}
